@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+#pragma warning disable 109, 1591
+
+namespace scala.collection.immutable
+{
+	public partial class TreeMap : global::java.lang.Object, SortedMap, global::System.Runtime.Serialization.ISerializable
+	{
+		[global::System.Security.SecurityCritical()]
+		[global::IKVM.Attributes.HideFromJava()]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo arg0, global::System.Runtime.Serialization.StreamingContext arg1)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, arg0);
+		}
+
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo arg0, global::System.Runtime.Serialization.StreamingContext arg1)
+		{
+			GetObjectData(arg0, arg1);
+		}
+
+
+		[global::IKVM.Attributes.HideFromJava()]
+		protected TreeMap(global::System.Runtime.Serialization.SerializationInfo arg0, global::System.Runtime.Serialization.StreamingContext arg1)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, arg0);
+		}
+	}
+}
