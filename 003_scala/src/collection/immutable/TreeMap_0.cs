@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Security;
 using IKVM.Attributes;
-using IKVM.Runtime;
 
 #pragma warning disable 109, 1591
 

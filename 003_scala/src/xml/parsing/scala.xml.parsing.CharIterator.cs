@@ -7,6 +7,8 @@ namespace scala.xml.parsing
     [global::IKVM.Attributes.EnclosingMethodAttribute("scala.xml.parsing.MarkupParser$WithLookAhead", "lookahead", "()Lscala.collection.BufferedIterator;")]
     public sealed partial class CharIterator : global::java.lang.Object, global::scala.collection.Iterator, global::scala.collection.TraversableOnce, global::scala.collection.GenTraversableOnce
     {
+        private readonly ParserInput slm;
+
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.SignatureAttribute("<T:Ljava/lang/Object;U:Ljava/lang/Object;>(Lscala/Predef$$less$colon$less<Ljava/lang/Object;Lscala/Tuple2<TT;TU;>;>;)Lscala/collection/immutable/Map<TT;TU;>;")]
         [global::IKVM.Attributes.LineNumberTableAttribute(61)]

@@ -1,0 +1,10 @@
+namespace scala.collection.immutable
+{
+    public interface IndexedSeq : Seq
+    {
+    }
+
+    public interface SortedMap
+    {
+    }
+}

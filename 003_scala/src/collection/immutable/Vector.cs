@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace scala.collection.immutable
+{
+    public sealed class Vector : AbstractIterable, IndexedSeq
+    {
+        internal Vector(IEnumerable<object> elems) : base(elems)
+        {
+        }
+    }
+}

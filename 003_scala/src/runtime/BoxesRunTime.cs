@@ -1,0 +1,10 @@
+namespace scala.runtime
+{
+    public static class BoxesRunTime
+    {
+        public static object boxToCharacter(char c)
+        {
+            return c;
+        }
+    }
+}
