@@ -91,5 +91,29 @@ namespace tests
             var b = new scala.collection.mutable.StringBuilder().append("x");
             Assert.Equal("x[a;b]", Over("ab").addString(b, "[", ";", "]").ToString());
         }
+
+        sealed class Codes : scala.math.Numeric, scala.collection.generic.CanBuildFrom
+        {
+            public object zero() { return 0; }
+            public object one() { return 1; }
+            public object plus(object x, object y) { return Convert.ToInt32(x) + Convert.ToInt32(y); }
+            public object times(object x, object y) { return Convert.ToInt32(x) * Convert.ToInt32(y); }
+            public scala.collection.mutable.Buffer apply() { return new scala.collection.mutable.Buffer().__nd741e0979ce68bb9e9253471('>'); }
+        }
+
+        [Fact]
+        public void SumsCountsAndCopies()
+        {
+            Assert.Equal(3, Over("\u0001\u0002").sum(new Codes()));
+            Assert.Equal(6, Over("\u0002\u0003").product(new Codes()));
+            Assert.Equal(2, Over("abab").count(Fn.Of(c => (char)c == 'a')));
+            Assert.Equal("Some(B)", Over("abc").collectFirst(Fn.Of(c => char.ToUpper((char)c), c => (char)c != 'a')).ToString());
+            Assert.Equal("Buffer(a, b)", Recorded());
+            Assert.Equal("Buffer(>, a, b)", Over("ab").to(new Codes()).ToString());
+            var xs = new char[] { '.', '.', '.' };
+            Over("abcd").copyToArray(xs, 1);
+            Assert.Equal(".ab", new string(xs));
+            Assert.Equal("Buffer(a, b)", Recorded());
+        }
     }
 }

@@ -116,5 +116,21 @@ namespace tests
             Assert.Equal("(a,0)(b,1)", Read(Over("ab").zipWithIndex()));
             Assert.Equal("axyd", Read(Over("abcd").patch(1, afc.take(Over("xy"), 2), 2)));
         }
+
+        [Fact]
+        public void TheOtherOperationsGiveWhatTheirNamesSay()
+        {
+            Assert.Equal("aabb", Read(Over("ab").flatMap(Fn.Of(c => afc.take(Over("" + c + c), 2)))));
+            Assert.Equal("B", Read(Over("abc").collect(Fn.Of(c => char.ToUpper((char)c), c => (char)c == 'b'))));
+            Assert.Equal("zzazab", Read(Over("ab").scanLeft("z", new Fn((acc, c) => "" + acc + c))));
+            Assert.Equal("abzbzz", Read(Over("ab").scanRight("z", new Fn((c, acc) => "" + c + acc))));
+            Assert.Equal("cab", Read(Over("abcab").dropWhile(Fn.Of(c => (char)c < 'c'))));
+            Assert.Equal("(a,x)(b,y)(-,y)", Read(Over("ab").zipAll(afc.take(Over("xyy"), 3), '-', '+')));
+            Assert.Equal("ab--", Read(Over("ab").padTo(4, '-')));
+            Assert.True(Over("ab").corresponds(Over("bc"), new Fn((x, y) => (char)x + 1 == (char)y)));
+            Assert.False(Over("ab").sameElements(Over("abc")));
+            Assert.Equal("Stream(a, ?)", Over("abc").toStream().ToString());
+            Assert.Equal("Buffer(a)", Recorded());
+        }
     }
 }

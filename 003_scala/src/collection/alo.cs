@@ -4,8 +4,8 @@ using System.Linq;
 
 namespace scala.collection
 {
-    // The conversions, folds and strings of an iterator, each reading it through hasNext and next alone.
-    // Each drains what it reads, and reads every element once.
+    // The conversions, folds and strings of an iterator, each reading it through hasNext and next alone,
+    // every element once; the conversions drain it.
     public static class alo
     {
         internal static string str(object x)
