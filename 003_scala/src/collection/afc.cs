@@ -174,7 +174,8 @@ namespace scala.collection
             List<object> elems = new List<object>(elements(it));
             List<object> results = new List<object> { z };
             for (int i = elems.Count - 1; i >= 0; i--)
-                results.Insert(0, z = op.apply(elems[i], z));
+                results.Add(z = op.apply(elems[i], z));
+            results.Reverse();
             return results;
         }
 

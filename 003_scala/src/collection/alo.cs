@@ -137,7 +137,13 @@ namespace scala.collection
         public static object foldRight(Iterator it, object z, Function2 op)
         {
             List<object> elems = drain(it);
-            for (int i = elems.Count - 1; i >= 0; i--)
+            return foldRight(elems, elems.Count, z, op);
+        }
+
+        // Combines the first count elements from the right onto z.
+        private static object foldRight(List<object> elems, int count, object z, Function2 op)
+        {
+            for (int i = count - 1; i >= 0; i--)
                 z = op.apply(elems[i], z);
             return z;
         }
@@ -175,9 +181,7 @@ namespace scala.collection
             List<object> elems = drain(it);
             if (elems.Count == 0)
                 throw new InvalidOperationException("empty.reduceRight");
-            object z = elems[elems.Count - 1];
-            elems.RemoveAt(elems.Count - 1);
-            return foldRight(new Lookahead(elems), z, op);
+            return foldRight(elems, elems.Count - 1, elems[elems.Count - 1], op);
         }
 
         public static object reduce(Iterator it, Function2 op)
