@@ -12,22 +12,22 @@ namespace scala.collection.immutable
 	{
 		[global::System.Security.SecurityCritical()]
 		[global::IKVM.Attributes.HideFromJava()]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo arg0, global::System.Runtime.Serialization.StreamingContext arg1)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, arg0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo arg0, global::System.Runtime.Serialization.StreamingContext arg1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(arg0, arg1);
+			GetObjectData(info, context);
 		}
 
 
 		[global::IKVM.Attributes.HideFromJava()]
-		protected TreeMap(global::System.Runtime.Serialization.SerializationInfo arg0, global::System.Runtime.Serialization.StreamingContext arg1)
+		protected TreeMap(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, arg0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

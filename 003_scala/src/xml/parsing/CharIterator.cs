@@ -825,19 +825,19 @@ namespace scala.xml.parsing
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(61)]
-        public CharIterator(ParserInput p1)
+        public CharIterator(ParserInput input)
         {
             // The parser input is checked before any field is set, so a null argument fails here
             // with a NullPointerException. It never leaves a half-built iterator whose later reads
             // would fail.
-            if ((object)p1 == null)
+            if ((object)input == null)
             {
                 global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
                 throw new global::java.lang.NullPointerException();
             }
             // The field is assigned before the three initializer calls run, so any of them that
             // reaches through slm already sees it set.
-            slm = p1;
+            slm = input;
             // The three initializer calls are kept in this fixed order after the field assignment.
             // Reordering them, or moving them above the assignment, changes what state each one
             // sees.
