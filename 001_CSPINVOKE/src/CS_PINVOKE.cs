@@ -39,7 +39,7 @@ class CS_PINVOKE {
     // to each.
     IntPtr pContext = CreateContext();
 
-            StringBuilder sb1 = new StringBuilder((int) 40);
+            StringBuilder sb1 = new StringBuilder(40);
             // The capacity passed is the buffer size the native side may write into, so it must
             // match the StringBuilder's capacity; a longer name would be cut to fit or overrun the
             // buffer.
@@ -52,7 +52,7 @@ class CS_PINVOKE {
     // the custom value built from 3.
     Console.WriteLine(JavaAdd(pContext, pJavaAdder, 9, pJavaCustom));
 
-            StringBuilder sb2 = new StringBuilder((int) 40);
+            StringBuilder sb2 = new StringBuilder(40);
             ScalaName(pContext, sb2, sb2.Capacity);
     Console.WriteLine(sb2.ToString());
 

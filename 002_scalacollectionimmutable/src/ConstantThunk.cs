@@ -47,7 +47,7 @@ namespace scala.collection.immutable
     {
       // Field contents go through the Java-compatible serializer instead of default .NET
       // serialization, so both sides must use the same path.
-      ikvm.@internal.Serialization.writeObject((object)this, info);
+      ikvm.@internal.Serialization.writeObject(this, info);
     }
 
     void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -59,7 +59,7 @@ namespace scala.collection.immutable
     [HideFromJava]
     protected ConstantThunk(SerializationInfo info, StreamingContext context)
     {
-      ikvm.@internal.Serialization.readObject((object)this, info);
+      ikvm.@internal.Serialization.readObject(this, info);
     }
 
     [Modifiers(Modifiers.Public | Modifiers.Final)]

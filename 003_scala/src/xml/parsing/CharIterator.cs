@@ -830,7 +830,7 @@ namespace scala.xml.parsing
             // The parser input is checked before any field is set, so a null argument fails here
             // with a NullPointerException. It never leaves a half-built iterator whose later reads
             // would fail.
-            if ((object)input == null)
+            if (input == null)
             {
                 global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
                 throw new global::java.lang.NullPointerException();
